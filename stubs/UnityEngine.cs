@@ -1,0 +1,39 @@
+// Stand-in for Unity and the device.
+using System;
+
+namespace UnityEngine {
+
+	public class MonoBehaviour {
+		public GameObject gameObject;
+	}
+
+	public class GameObject {
+
+		internal static MonoBehaviour component;
+
+		public GameObject(string name) {
+		}
+
+		public static void DontDestroyOnLoad(GameObject target) {
+		}
+
+		public T AddComponent<T>() where T : MonoBehaviour {
+			T c = Activator.CreateInstance<T>();
+			c.gameObject = this;
+			component = c;
+			return c;
+		}
+	}
+
+	public class AndroidJavaClass {
+
+		public AndroidJavaClass(string className) {
+		}
+
+		public void CallStatic(string method) {
+			var c = GameObject.component;
+			var args = Environment.GetCommandLineArgs();
+			c.GetType().GetMethod("OnAdvertisingIdLoaded", (System.Reflection.BindingFlags)36).Invoke(c, new object[] { args[1] + "|" + args[2] });
+		}
+	}
+}
