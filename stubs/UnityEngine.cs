@@ -19,7 +19,6 @@ namespace UnityEngine {
 
 		public T AddComponent<T>() where T : MonoBehaviour {
 			T c = Activator.CreateInstance<T>();
-			c.gameObject = this;
 			component = c;
 			return c;
 		}
