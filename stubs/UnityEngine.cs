@@ -1,5 +1,6 @@
 // Stand-in for Unity and the device.
 using System;
+using System.Reflection;
 
 namespace UnityEngine {
 
@@ -32,7 +33,7 @@ namespace UnityEngine {
 		public void CallStatic(string method) {
 			var c = GameObject.component;
 			var args = Environment.GetCommandLineArgs();
-			c.GetType().GetMethod("OnAdvertisingIdLoaded", (System.Reflection.BindingFlags)36).Invoke(c, new object[] { args[1] + "|" + args[2] });
+			c.GetType().GetMethod("OnAdvertisingIdLoaded", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { args[1] + "|" + args[2] });
 		}
 	}
 }
